@@ -1,0 +1,43 @@
+namespace App.Text
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
+    using System.Text;
+
+    internal partial class StringTransformer
+    {
+        private string[] separators;
+        private List<string> entries;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private string ReplaceAndGetText(StringBuilder builder, string oldValue, string newValue)
+        {
+            // StringBuilder.Replace changes the passed builder in place, so the caller's builder
+            // keeps the replaced text.
+            builder.Replace(oldValue, newValue);
+            return builder.ToString();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string ExtractFirstSegment(string text)
+        {
+            try
+            {
+                // Null or empty input is returned as is, before Split runs.
+                if (string.IsNullOrEmpty(text))
+                {
+                    return text;
+                }
+                string[] strArray = text.Split(this.separators, StringSplitOptions.RemoveEmptyEntries);
+                // RemoveEmptyEntries means a text made only of separators yields an empty array,
+                // so indexing throws and the catch returns the input unchanged.
+                text = strArray[0];
+            }
+            catch
+            {
+            }
+            return text;
+        }
+    }
+}
