@@ -10,6 +10,11 @@ namespace App.Text
         private string[] separators;
         private List<string> entries;
 
+        public StringTransformer(params string[] separators)
+        {
+            this.separators = separators;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string ReplaceAndGetText(StringBuilder builder, string oldValue, string newValue)
         {
