@@ -34,10 +34,9 @@ namespace App.Text
                 {
                     return text;
                 }
-                string[] strArray = text.Split(this.separators, StringSplitOptions.RemoveEmptyEntries);
                 // RemoveEmptyEntries means a text made only of separators yields an empty array,
                 // so indexing throws and the catch returns the input unchanged.
-                text = strArray[0];
+                text = text.Split(this.separators, StringSplitOptions.RemoveEmptyEntries)[0];
             }
             catch
             {
